@@ -116,5 +116,70 @@ namespace Setup.Tests
                 Assert.False(Find<Button>(form, "ButBack").Enabled);
             }
         }
+
+        [Fact]
+        public void InstallWritesBundledFilesAndRootsAndRemovesShortcuts()
+        {
+            PlaceFile(desktopLink);
+            PlaceFile(quickLaunchLink);
+            using (SetupForm form = Install(new SetupForm()))
+            {
+                for (int i = 0; i < BundledFiles.Length; i++)
+                {
+                    Assert.Equal(Resource(Resources[i]), File.ReadAllBytes(Path.Combine(root, "VirusCleaner", BundledFiles[i])));
+                }
+                Assert.Equal(Resource("Uninstall"), File.ReadAllBytes(Path.Combine(root, "Uninstall.exe")));
+                RegistryKey settings = Registry.CurrentUser.OpenSubKey(AppSettings);
+                Assert.Equal(root, settings.GetValue("installationRoot"));
+                Assert.Equal(root, settings.GetValue("uninstallRoot"));
+                Assert.False(File.Exists(desktopLink));
+                Assert.False(File.Exists(quickLaunchLink));
+                Assert.Equal("&Finished", Find<Button>(form, "ButNext").Text);
+                Assert.False(Find<Button>(form, "ButCancel").Enabled);
+            }
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void FinishedOpensHelpAndStartsProgramOnlyWhenTicked(bool ticked)
+        {
+            string browser = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(SetupTests).Assembly.Location), "../../../../stubs/browser"));
+            Registry.ClassesRoot.CreateSubKey(@"htmlfile\shell\open\command").SetValue(null, "\"" + browser + "\" -url %1");
+            string log = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "browser.log");
+            File.Delete(log);
+            using (SetupForm form = Install(new SetupForm()))
+            {
+                Find<CheckBox>(form, "ViewHelpcontent").Checked = ticked;
+                Find<CheckBox>(form, "Launchprogram").Checked = ticked;
+                Click(form, "ButNext");
+                Process program = null;
+                for (int wait = 0; wait < 50 && (program == null || !File.Exists(log)); wait++)
+                {
+                    Thread.Sleep(100);
+                    program = Running("last MCleaner.exe");
+                }
+                if (program != null)
+                {
+                    program.Kill();
+                }
+                Assert.Equal(ticked, program != null);
+                Assert.Equal(ticked ? "http://help.example/content/help.aspx\n" : null, File.Exists(log) ? File.ReadAllText(log) : null);
+            }
+        }
+
+        // Mono names a managed process after the runtime, so it is found by its command line.
+        static Process Running(string file)
+        {
+            foreach (Process process in Process.GetProcesses())
+            {
+                string commandLine = "/proc/" + process.Id + "/cmdline";
+                if (File.Exists(commandLine) && File.ReadAllText(commandLine).Contains(file))
+                {
+                    return process;
+                }
+            }
+            return null;
+        }
     }
 }
