@@ -92,6 +92,7 @@ namespace Setup
 
         private void ButCancel_Click(object sender, EventArgs e)
         {
+            go = false;
             Application.Exit();
         }
 

@@ -168,6 +168,80 @@ namespace Setup.Tests
             }
         }
 
+        [Fact]
+        public void EarlierInstallShowsStoredRootAndOptionsWithNextDisabled()
+        {
+            Install(new SetupForm()).Dispose();
+            using (SetupForm form = new SetupForm())
+            {
+                form.Show();
+                Assert.Equal(root, Find<TextBox>(form, "txt_installationRoot").Text);
+                Find<CheckBox>(form, "AgreeBox").Checked = true;
+                Click(form, "ButNext");
+                Assert.False(Find<Button>(form, "ButBrowse").Visible);
+                Assert.True(Find<Panel>(form, "whattodo").Visible);
+                Assert.False(Find<Button>(form, "ButNext").Enabled);
+            }
+        }
+
+        [Fact]
+        public void UpdateInstallsAfreshIntoStoredRoot()
+        {
+            Install(new SetupForm()).Dispose();
+            string unzip = Path.Combine(root, "VirusCleaner", "unzip.dll");
+            File.WriteAllText(unzip, "changed");
+            using (SetupForm form = new SetupForm())
+            {
+                Find<CheckBox>(form, "AgreeBox").Checked = true;
+                Click(form, "ButNext");
+                Find<RadioButton>(form, "UpdateInstallation").Checked = true;
+                Assert.True(Find<Button>(form, "ButNext").Enabled);
+                Click(form, "ButNext");
+                Assert.Equal(Resource("unzip"), File.ReadAllBytes(unzip));
+                Assert.Equal("&Finished", Find<Button>(form, "ButNext").Text);
+            }
+        }
+
+        [Fact]
+        public void RemoveDeletesFolderRegistrySettingsAndShortcuts()
+        {
+            Install(new SetupForm()).Dispose();
+            string settings = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Brivevex", "MsnCleaner", "Settings.xml");
+            PlaceFile(settings);
+            PlaceFile(desktopLink);
+            PlaceFile(quickLaunchLink);
+            using (SetupForm form = new SetupForm())
+            {
+                Find<CheckBox>(form, "AgreeBox").Checked = true;
+                Click(form, "ButNext");
+                Find<RadioButton>(form, "RemoveInstallation").Checked = true;
+                Click(form, "ButNext");
+                Assert.False(Directory.Exists(root));
+                Assert.Null(Registry.CurrentUser.OpenSubKey(AppSettings).GetValue("installationRoot"));
+                Assert.False(File.Exists(settings));
+                Assert.False(File.Exists(desktopLink));
+                Assert.False(File.Exists(quickLaunchLink));
+                Assert.False(Find<CheckBox>(form, "ViewHelpcontent").Checked);
+                Assert.False(Find<CheckBox>(form, "Launchprogram").Checked);
+                Assert.Equal("&Finished", Find<Button>(form, "ButNext").Text);
+            }
+        }
+
+        [Fact]
+        public void CancelDuringInstallStopsTheLoop()
+        {
+            using (SetupForm form = new SetupForm())
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 10 })
+            {
+                timer.Tick += delegate { timer.Stop(); Click(form, "ButCancel"); };
+                timer.Start();
+                Install(form);
+                Assert.True(Directory.Exists(Path.Combine(root, "VirusCleaner")));
+                Assert.False(File.Exists(Path.Combine(root, "VirusCleaner", "lastMCleaner.dll")));
+                Assert.False(File.Exists(Path.Combine(root, "VirusCleaner", "unzip.dll")));
+            }
+        }
+
         // Mono names a managed process after the runtime, so it is found by its command line.
         static Process Running(string file)
         {
