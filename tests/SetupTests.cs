@@ -29,7 +29,7 @@ namespace Setup.Tests
         public SetupTests()
         {
             Registry.CurrentUser.DeleteSubKeyTree(@"Software\Brivevex", false);
-            root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "Brivevex");
+            root = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), Guid.NewGuid().ToString("N"), "Brivevex");
         }
 
         static T Find<T>(Form form, string name) where T : Control
