@@ -243,15 +243,19 @@ namespace Setup.Tests
         }
 
         // Mono names a managed process after the runtime, so it is found by its command line.
+        // A process that ends while the list is read is passed over.
         static Process Running(string file)
         {
             foreach (Process process in Process.GetProcesses())
             {
-                string commandLine = "/proc/" + process.Id + "/cmdline";
-                if (File.Exists(commandLine) && File.ReadAllText(commandLine).Contains(file))
+                try
                 {
-                    return process;
+                    if (File.ReadAllText("/proc/" + process.Id + "/cmdline").Contains(file))
+                    {
+                        return process;
+                    }
                 }
+                catch (IOException) { }
             }
             return null;
         }
