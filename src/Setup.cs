@@ -133,13 +133,14 @@ namespace Setup
             foreach (Process currProcess in p)
             {
                 currProcess.Kill();
+                currProcess.WaitForExit();
             }
 
             // check for previous installation data.
             try
             {
 
-                if (File.Exists(txt_installationRoot.Text + @"\last MCleaner.exe") && Directory.Exists(txt_installationRoot.Text))
+                if (File.Exists(txt_installationRoot.Text + @"\VirusCleaner\last MCleaner.exe") && Directory.Exists(txt_installationRoot.Text))
                 {
 
                     System.IO.Directory.Delete(txt_installationRoot.Text, true);
@@ -162,6 +163,7 @@ namespace Setup
                 foreach (Process currProcess in p)
                 {
                     currProcess.Kill();
+                    currProcess.WaitForExit();
                 }
         }
         private void RemoveInstallation_CheckedChanged(object sender, EventArgs e)
@@ -216,6 +218,7 @@ namespace Setup
                         foreach (Process currProcess in p)
                         {
                             currProcess.Kill();
+                            currProcess.WaitForExit();
                         }
                         // Stored before the check below so that the check and delete use the
                         // folder chosen on this run, not one from an earlier install.
@@ -273,10 +276,10 @@ namespace Setup
                     if (ViewHelpcontent.Checked == true)
                     {
                         // Opens the help page through the browser registered for HTML files. A
-                        // failure to start it is ignored.
-                        string DefaultBrowserFilePath = GetDefaultBrowserPath();
+                        // failure to find or start it is ignored.
                         try
                         {
+                            string DefaultBrowserFilePath = GetDefaultBrowserPath();
                             Process.Start(DefaultBrowserFilePath, "http://help.example/content/help.aspx");
                         }
                         catch { }
@@ -303,7 +306,7 @@ namespace Setup
             RegistryKey registrykey = Registry.ClassesRoot.OpenSubKey(key, false);
             // Expects the command to start with a quoted executable path. For example,
             // "\"C:\\b\\b.exe\" -url %1" split on quotes gives C:\b\b.exe at index 1. A missing
-            // key or an unquoted command throws, and the call in case 10 is outside its try.
+            // key or an unquoted command throws, which case 10 catches.
             return ((string)registrykey.GetValue(null, null)).Split('"')[1];
         }
      
@@ -488,6 +491,7 @@ namespace Setup
             foreach (Process currProcess in p)
             {
                 currProcess.Kill();
+                currProcess.WaitForExit();
             }
             // check for previous installation data.
             if (File.Exists(reg.GetValue("installationRoot") + @"\VirusCleaner\last MCleaner.exe"))

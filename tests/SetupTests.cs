@@ -140,12 +140,15 @@ namespace Setup.Tests
         }
 
         [Theory]
-        [InlineData(true)]
-        [InlineData(false)]
-        public void FinishedOpensHelpAndStartsProgramOnlyWhenTicked(bool ticked)
+        [InlineData(true, "\"")]
+        [InlineData(false, "\"")]
+        [InlineData(true, "")]
+        public void FinishedOpensHelpAndStartsProgramOnlyWhenTicked(bool ticked, string quote)
         {
+            // An unquoted browser command can't be read: the help page is passed over and the
+            // program still starts.
             string browser = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(SetupTests).Assembly.Location), "../../../../stubs/browser"));
-            Registry.ClassesRoot.CreateSubKey(@"htmlfile\shell\open\command").SetValue(null, "\"" + browser + "\" -url %1");
+            Registry.ClassesRoot.CreateSubKey(@"htmlfile\shell\open\command").SetValue(null, quote + browser + quote + " -url %1");
             string log = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "browser.log");
             File.Delete(log);
             using (SetupForm form = Install(new SetupForm()))
@@ -164,7 +167,7 @@ namespace Setup.Tests
                     program.Kill();
                 }
                 Assert.Equal(ticked, program != null);
-                Assert.Equal(ticked ? "http://help.example/content/help.aspx\n" : null, File.Exists(log) ? File.ReadAllText(log) : null);
+                Assert.Equal(ticked && quote != "" ? "http://help.example/content/help.aspx\n" : null, File.Exists(log) ? File.ReadAllText(log) : null);
             }
         }
 
