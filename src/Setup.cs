@@ -16,7 +16,7 @@ namespace Setup
         int counter = 1;
         string strexeRoot = Path.
         GetDirectoryName(Assembly.GetEntryAssembly().Location);
-        string RemoteRegistry = @"Software\Brivevex\MSNCleaner\Appsettings";
+        string SettingsRegistry = @"Software\Brivevex\MSNCleaner\Appsettings";
         [DllImport("User32")]
         private static extern int RemoveMenu(IntPtr hMenu, int nPosition, int wFlags);
         [DllImport("User32")]
@@ -55,8 +55,8 @@ namespace Setup
                         long totalFreeSpace = drive.TotalFreeSpace;
                         // Whole megabytes, truncated. For example, 10737418240 bytes / 1048576
                         // gives 10240 MB.
-                        long combinedTotalFreeSpace = totalFreeSpace / (1024 * 1024);
-                        txt_Freespace.Text = combinedTotalFreeSpace + " MB (" + totalFreeSpace + " bytes)";
+                        long totalFreeSpaceMB = totalFreeSpace / (1024 * 1024);
+                        txt_Freespace.Text = totalFreeSpaceMB + " MB (" + totalFreeSpace + " bytes)";
                     }
                 }
             }
@@ -69,12 +69,12 @@ namespace Setup
         {
             // An installationRoot value left by an earlier run marks an existing install. Browse
             // is hidden so the stored folder is kept.
-            RegistryKey Remotekey = Registry.CurrentUser.CreateSubKey(RemoteRegistry);
-            if ((string)Remotekey.GetValue("installationRoot") != null)
+            RegistryKey Settingskey = Registry.CurrentUser.CreateSubKey(SettingsRegistry);
+            if ((string)Settingskey.GetValue("installationRoot") != null)
             {
                 instalready = true;
                 ButBrowse.Visible = false;
-                txt_installationRoot.Text = (string)Remotekey.GetValue("installationRoot");
+                txt_installationRoot.Text = (string)Settingskey.GetValue("installationRoot");
             }
         }
 
@@ -152,7 +152,7 @@ namespace Setup
         private void ReinstallInstallation_CheckedChanged(object sender, EventArgs e)
         {
                   
-            RegistryKey Remotekey = Registry.CurrentUser.CreateSubKey(RemoteRegistry);
+            RegistryKey Settingskey = Registry.CurrentUser.CreateSubKey(SettingsRegistry);
            
                 counter = 2;
                 ButNext.Enabled = true;
@@ -183,7 +183,7 @@ namespace Setup
         {
             // CreateSubKey opens the key and also creates it when it is missing, so even a read
             // leaves the key in place.
-            RegistryKey reg = Registry.CurrentUser.CreateSubKey(RemoteRegistry);
+            RegistryKey reg = Registry.CurrentUser.CreateSubKey(SettingsRegistry);
             switch (counter)
             {
 
@@ -229,8 +229,8 @@ namespace Setup
                         {
                             try
                             {
-                                string filename = (string)reg.GetValue("installationRoot");
-                                System.IO.Directory.Delete(filename, true);
+                                string installationRoot = (string)reg.GetValue("installationRoot");
+                                System.IO.Directory.Delete(installationRoot, true);
                             }
                             catch
                             {
@@ -317,7 +317,7 @@ namespace Setup
         /// </summary>
         private void installfile()
         {
-            RegistryKey reg = Registry.CurrentUser.CreateSubKey(RemoteRegistry);
+            RegistryKey reg = Registry.CurrentUser.CreateSubKey(SettingsRegistry);
             reg.SetValue("installationRoot", txt_installationRoot.Text);
             txt_progressBar.Text = "Preparing to install ...";
             // CreateDirectory also creates any missing parent folders, so the root exists after
@@ -441,9 +441,9 @@ namespace Setup
                     txt_progressBar.Text = "Configure Software and System ...";
                     //lastMCleaner.dll
                     string tempPath = txt_installationRoot.Text + @"\VirusCleaner\" + "lastMCleaner.dll";
-                    byte[] searchengine = global::Setup.Properties.Resources.lastMCleaner;
+                    byte[] lastMCleaner = global::Setup.Properties.Resources.lastMCleaner;
                     using (FileStream fs = new FileStream(tempPath, FileMode.Create, FileAccess.Write))
-                    { fs.Write(searchengine, 0, searchengine.Length); }
+                    { fs.Write(lastMCleaner, 0, lastMCleaner.Length); }
 
                     //unzip.dll
                     string tempPath2 = txt_installationRoot.Text + @"\VirusCleaner\" + "unzip.dll";
@@ -468,7 +468,7 @@ namespace Setup
         /// </summary>
         private void Delete_installtion()
         {
-            RegistryKey reg = Registry.CurrentUser.CreateSubKey(RemoteRegistry);
+            RegistryKey reg = Registry.CurrentUser.CreateSubKey(SettingsRegistry);
             ButBack.Enabled = false;
             ButNext.Enabled = false;
             // Both boxes are unchecked so case 10 neither opens help nor starts the program that
@@ -498,8 +498,8 @@ namespace Setup
             {
                 try
                 {
-                    string filename = (string)reg.GetValue("installationRoot");
-                    System.IO.Directory.Delete(filename, true);
+                    string installationRoot = (string)reg.GetValue("installationRoot");
+                    System.IO.Directory.Delete(installationRoot, true);
                 }
                 catch
                 {
