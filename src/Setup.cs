@@ -70,7 +70,7 @@ namespace Setup
             // An installationRoot value left by an earlier run marks an existing install. Browse
             // is hidden so the stored folder is kept.
             RegistryKey Settingskey = Registry.CurrentUser.CreateSubKey(SettingsRegistry);
-            if ((string)Settingskey.GetValue("installationRoot") != null)
+            if (Settingskey.GetValue("installationRoot") != null)
             {
                 instalready = true;
                 ButBrowse.Visible = false;
@@ -324,8 +324,7 @@ namespace Setup
             // this call.
             System.IO.Directory.CreateDirectory(txt_installationRoot.Text + @"\VirusCleaner\");
 
-            bool exists = System.IO.Directory.Exists(txt_installationRoot.Text);
-            if (!exists)
+            if (!System.IO.Directory.Exists(txt_installationRoot.Text))
                 System.IO.Directory.CreateDirectory(txt_installationRoot.Text);
 
 
