@@ -129,7 +129,6 @@ namespace Setup
             // Kill the program that is using this file.
             String processName = "last MCleaner";
             Process[] p = Process.GetProcessesByName(processName);
-            // Kill the program that is using this file.
             foreach (Process currProcess in p)
             {
                 currProcess.Kill();
@@ -159,7 +158,6 @@ namespace Setup
                 // Kill the program that is using this file.
                 String processName = "last MCleaner";
                 Process[] p = Process.GetProcessesByName(processName);
-                // Kill the program that is using this file.
                 foreach (Process currProcess in p)
                 {
                     currProcess.Kill();
@@ -214,7 +212,6 @@ namespace Setup
                         // Kill the program that is using this file.
                         String processName = "last MCleaner";
                         Process[] p = Process.GetProcessesByName(processName);
-                        // Kill the program that is using this file.
                         foreach (Process currProcess in p)
                         {
                             currProcess.Kill();
@@ -484,9 +481,7 @@ namespace Setup
             progressBar1.Maximum = 810000;
             // Kill the program that is using this file.
             String processName = "last MCleaner";
-            // Stops the running program so its folder can be deleted.
             Process[] p = Process.GetProcessesByName(processName);
-            // Kill the program that is using this file.
             foreach (Process currProcess in p)
             {
                 currProcess.Kill();
